@@ -1,0 +1,26 @@
+using PRIRATIX.DeviceInterface.Agv;
+using PRIRATIX.Modular.Redis;
+
+namespace PRIRATIX.Device.Agv
+{
+    public static class Agv
+    {
+        public static IAgvPlugin CreateInstance(DeviceProtocol protocol)
+        {
+            IAgvPlugin instance = null;
+
+            switch (protocol)
+            {
+                case DeviceProtocol.WebAPI:
+                    instance = new WebAPI();
+                    break;
+
+                default:
+                    break;
+            }
+
+            return instance;
+
+        }
+    }
+}

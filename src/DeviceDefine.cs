@@ -1,0 +1,11 @@
+using System.ComponentModel;
+
+namespace PRIRATIX.Device.Agv
+{
+    public enum DeviceProtocol
+    {
+        [Description("WebAPI")]
+        WebAPI = 1
+    }
+   
+}
