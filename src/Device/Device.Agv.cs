@@ -1,5 +1,4 @@
 using PRIRATIX.DeviceInterface.Agv;
-using PRIRATIX.Modular.Redis;
 
 namespace PRIRATIX.Device.Agv
 {
