@@ -8,7 +8,7 @@ namespace PRIRATIX.Device.Agv.Example
     {
         public static void Main(string[] args)
         {
-            IAgvPlugin plugin = Agv.CreateInstance((DeviceProtocol)Enum.Parse(typeof(DeviceProtocol), args[0]));
+            IAgvPlugin plugin = Agv.CreateInstance(Enum.Parse<DeviceProtocol>(args[0]));
             if (plugin == null)
             {
                 Console.WriteLine("No AGV plugin for protocol " + args[0]);
